@@ -3,11 +3,11 @@ using UnityEngine;
 
 public class touchscore : MonoBehaviour
 {
-	private bool bob;
+	private bool armed;
 
 	public touchscore ()
 	{
-		this.bob = true;
+		this.armed = true;
 	}
 
 	private void Start ()
@@ -24,10 +24,10 @@ public class touchscore : MonoBehaviour
 	private void OnCollisionEnter ()
 	{
 		// Destruction is deferred, so only the first collision before removal scores.
-		if (this.bob) {
+		if (this.armed) {
 			score.globalscore++;
 			UnityEngine.Object.DestroyObject (this.gameObject);
 		}
-		this.bob = false;
+		this.armed = false;
 	}
 }
